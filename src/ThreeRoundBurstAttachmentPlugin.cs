@@ -9,6 +9,8 @@ using OtherLoader;
 [BepInPlugin("sellelia.ThreeRoundBurstAttachment", "ThreeRoundBurstAttachment", "1.0.0.0")]
 public partial class ThreeRoundBurstAttachmentPlugin : BaseUnityPlugin
 {
+    static string BasePath;
+
     static ThreeRoundBurstAttachmentPlugin()
     {
         // BasePath is the folder holding this plugin's DLL, so the asset bundle is looked up next

@@ -9,6 +9,7 @@ namespace ThreeRoundBurstAttachment
 	[BepInPlugin("sellelia.ThreeRoundBurstAttachment", "ThreeRoundBurstAttachment", "0.0.0")]
 	public partial class ThreeRoundBurstAttachmentPlugin : BaseUnityPlugin
 	{
+		static string BasePath;
 		/// <summary>
 		/// Runs once before any instance exists, so BasePath is set before Awake uses it.
 		/// </summary>
