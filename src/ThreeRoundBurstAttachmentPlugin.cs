@@ -20,9 +20,9 @@ public partial class ThreeRoundBurstAttachmentPlugin : BaseUnityPlugin
 
     private void Awake()
     {
-        ((BaseUnityPlugin)this).Logger.LogMessage((object)"Loading asset bundles...");
+        Logger.LogMessage("Loading asset bundles...");
         LoadAssets();
-        ((BaseUnityPlugin)this).Logger.LogMessage((object)"Asset bundles Loaded!");
+        Logger.LogMessage("Asset bundles Loaded!");
     }
 
     /// <summary>
